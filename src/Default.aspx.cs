@@ -1,5 +1,4 @@
 using System.Web.UI;
-using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using System.Data.SqlClient;
@@ -7,9 +6,6 @@ using System.Data.SqlClient;
 
 public partial class Default : System.Web.UI.Page
 {
-    protected HtmlForm form1;
-    protected SqlDataSource SessionDataSource1;
-
     protected void RadGrid1_ItemCreated(object sender, GridItemEventArgs e)
     {
         // Runs on every item creation, including postbacks, so the edit row's boxes are
